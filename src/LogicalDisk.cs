@@ -7,12 +7,10 @@ namespace AS_Disk_Benchmark
     /// </summary>
     internal class LogicalDisk
     {
-        // Methods
         public LogicalDisk()
         {
         }
 
-        // Fields
         public HardDrive HDD;
         public string DeviceID;
     }
